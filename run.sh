@@ -56,6 +56,11 @@ CONF
       curl -sf -o /dev/null "http://127.0.0.1:$PORT/planpagodetalle.aspx" && break
       sleep 1
    done
+   if ! curl -sf -o /dev/null "http://127.0.0.1:$PORT/planpagodetalle.aspx"; then
+      tail -n 30 "$RUN/fastcgi.log" >&2
+      echo "Plan Pago Detalle did not start" >&2
+      exit 1
+   fi
    echo "Plan Pago Detalle: http://127.0.0.1:$PORT/planpagodetalle.aspx (stop: ./run.sh stop)"
 }
 
@@ -65,7 +70,10 @@ case "${1:-start}" in
    test)
       start
       trap stop EXIT
-      PORT=$PORT dotnet test tests/planpagodetalle.tests.csproj -nologo
+      status=0
+      PORT=$PORT dotnet test tests/planpagodetalle.tests.csproj -nologo | tee "$RUN/test.log" || status=$?
+      sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+).*/\2 passed, \1 failed/p' "$RUN/test.log"
+      exit $status
       ;;
    *) echo "usage: $0 start|stop|test" >&2; exit 2 ;;
 esac
