@@ -150,7 +150,7 @@ namespace GeneXus.Programs
 
 		protected void gxLoad_5( long A331PlanPago_PlanPagoId )
 		{
-			/* Using cursor T00127 */
+			/* Using cursor T00126 */
 			pr_sc3.execute(4, new Object[] {A331PlanPago_PlanPagoId});
 			if ( (pr_sc3.getStatus(4) == 101) )
 			{
@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 
 		protected void GetKey1243( )
 		{
-			/* Using cursor T00126 */
+			/* Using cursor T00127 */
 			pr_sc3.execute(5, new Object[] {A331PlanPago_PlanPagoId, A352PlanPagoDetalle_PlanPagoCuota});
 			if ( (pr_sc3.getStatus(5) != 101) )
 			{
