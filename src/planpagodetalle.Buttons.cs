@@ -14,7 +14,7 @@ namespace GeneXus.Programs
 {
    public partial class planpagodetalle : GXDataArea, IRequiresSessionState
    {
-     protected void getByPrimaryKey( )
+      protected void getByPrimaryKey( )
       {
          /* Using cursor T00123 */
          pr_sc3.execute(1, new Object[] {A331PlanPago_PlanPagoId, A352PlanPagoDetalle_PlanPagoCuota});
